@@ -12,7 +12,7 @@ namespace GlobalData
     {
         #region Declaration of Variables
 
-        // Marathon Calendar Range Filters
+        // MAR Calendar Range Filters
         public static DateTime MarFromDate;
         public static DateTime MarTodate;
 
